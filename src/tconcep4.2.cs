@@ -1,7 +1,4 @@
 using System;
-using GeneXus.Application;
-using GeneXus.Procedure;
-using GeneXus.Http.Server;
 using GeneXus.Utils;
 using System.Web;
 using System.Web.SessionState;
@@ -9,9 +6,6 @@ using GeneXus.WebControls;
 using GeneXus.Encryption;
 using System.Xml.Serialization;
 using GeneXus.Http;
-using GeneXus.XML;
-using GxClasses.Web;
-using GeneXus.Http.Client;
 namespace GeneXus.Programs
 {
 	public partial class tconcep4 : GXDataArea, IRequiresSessionState

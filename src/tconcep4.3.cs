@@ -1,11 +1,5 @@
-using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Metadata;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using System;
 using System.Drawing.Printing;
 using System.Security;

@@ -1,36 +1,15 @@
 using System;
 using System.Drawing.Printing;
-using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GeneXus.Web.Services;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Http.Server.MiddlewareFeatures;
-using GeneXus.Html;
-using GeneXus.XML;
 using GeneXus.Encryption;
 using System.Xml.Serialization;
 using System.Web.Security;
 using System.Web.SessionState;
-using Model;
 using System.Web.UI;
 using System.Data.SqlClient;
-using GxWebSocket;
 namespace GeneXus.Programs {
    public partial class tconcep4 : GXDataArea, IRequiresSessionState
    {
@@ -147,8 +126,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Skips past any rows equal to the current key, then checks that the cursor lands on a row
-      /// whose key matches again. RcdFound26 is therefore 1 only when that condition holds.
+      /// Skips past any rows equal to the current key; the row the cursor then lands on, if any,
+      /// becomes the current key and RcdFound26 is 1.
       /// </summary>
       protected void move_next( )
       {
@@ -158,15 +137,16 @@ namespace GeneXus.Programs {
          {
             pr_default.readNext(9);
          }
-         if ( (pr_default.getStatus(9) != 101) && ( T000T13_A28ConId[0] == A28ConId ) )
+         if ( (pr_default.getStatus(9) != 101) && ( T000T13_A28ConId[0] != A28ConId ) )
          {
             RcdFound26 = 1;
+            A28ConId = T000T13_A28ConId[0];
          }
          pr_default.close(9);
       }
 
       /// <summary>
-      /// Mirror of move_next using the backward cursor, with the same key test after skipping.
+      /// Mirror of move_next using the backward cursor.
       /// </summary>
       protected void move_previous( )
       {
@@ -176,9 +156,10 @@ namespace GeneXus.Programs {
          {
             pr_default.readNext(10);
          }
-         if ( (pr_default.getStatus(10) != 101) && ( T000T14_A28ConId[0] == A28ConId ) )
+         if ( (pr_default.getStatus(10) != 101) && ( T000T14_A28ConId[0] != A28ConId ) )
          {
             RcdFound26 = 1;
+            A28ConId = T000T14_A28ConId[0];
          }
          pr_default.close(10);
       }
@@ -397,6 +378,7 @@ namespace GeneXus.Programs {
       protected void insert_Check( )
       {
          CONFIRM_0T0( ) ;
+         set_caption( ) ;
          IsConfirmed = 0;
          AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
       }

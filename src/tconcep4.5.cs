@@ -215,7 +215,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Status 101 means the cursor returned no row; RcdFound26 becomes 1 only when a record is
-      /// positioned.
+      /// positioned, and its key becomes A28ConId.
       /// </summary>
       public void ScanStart0T26( )
       {
@@ -224,6 +224,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(47) != 101) )
          {
             RcdFound26 = 1;
+            A28ConId = T000T51_A28ConId[0];
          }
       }
 
@@ -234,6 +235,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(47) != 101) )
          {
             RcdFound26 = 1;
+            A28ConId = T000T51_A28ConId[0];
          }
       }
 

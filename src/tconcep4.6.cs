@@ -1,15 +1,8 @@
 using System;
 using System.Data.SqlTypes;
-using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Data;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Programs;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs
 {
 	public partial class tconcep4 : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -1,13 +1,6 @@
 using System;
-using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Db;
 using GeneXus.Http;
-using GeneXus.Data;
 using System.Web.SessionState;
 using System.Web;
 

@@ -1,10 +1,6 @@
-using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using System;
 using System.Web.SessionState;
@@ -102,6 +98,7 @@ namespace GeneXus.Programs {
       private short ZZ1338ConDFPL ;
       private short E332CanNro ;
       private int nRC_GXsfl_95 ;
+      private int nGXsfl_95_idx=1 ;
       private int trnEnded ;
       private int bttBtn_first_Visible ;
       private int bttBtn_previous_Visible ;
@@ -215,6 +212,8 @@ namespace GeneXus.Programs {
       private decimal ZZ247ConPorR10 ;
       private decimal ZZ248ConPorGrav ;
       private string sPrefix ;
+      private string sGXsfl_95_idx="0001" ;
+      private string sGXsfl_95_fel_idx="0001" ;
       private string Z29ConDesc ;
       private string Z1418ConImpUnit ;
       private string Z329CanOpe ;
@@ -403,6 +402,7 @@ namespace GeneXus.Programs {
       private string X300ParValorCa ;
       private string X3AcuDesc ;
       private bool entryPointCalled ;
+      private bool bGXsfl_95_Refreshing=false ;
       private bool toggleJsOutput ;
       /// <summary>
       /// Most nullable columns have a bool flag with an n prefix and the same number. ConUltCanL
