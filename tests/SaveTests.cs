@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Npgsql;
 using Xunit;
 
 namespace Tconcep4.Tests
@@ -76,10 +77,18 @@ namespace Tconcep4.Tests
         }
 
         [Fact]
-        public void ConfirmRefusesAConceptChangedSinceItWasLoaded()
+        public void ConfirmRefusesAConceptLockedOrChangedSinceItWasLoaded()
         {
             using var b = PageFixture.NewBrowser();
             b.Open("3,0");
+            using (var other = new NpgsqlConnection(PageFixture.DbConn))
+            {
+                other.Open();
+                using var tx = other.BeginTransaction();
+                new NpgsqlCommand("SELECT ConId FROM Concept WHERE ConId = 3 FOR UPDATE", other, tx).ExecuteNonQuery();
+                b.Post("EENTER.", new Dictionary<string, string> { ["CONDESC"] = "Cambiada" });
+                Assert.Equal("El registro de Concept está bloqueado por otro usuario", PageFixture.Messages(b.Html));
+            }
             PageFixture.Sql("UPDATE Concept SET ConPorR2 = 1 WHERE ConId = 3");
             b.Post("EENTER.", new Dictionary<string, string> { ["CONDESC"] = "Cambiada" });
             Assert.Equal("El registro de Concept fue modificado por otro usuario", PageFixture.Messages(b.Html));
