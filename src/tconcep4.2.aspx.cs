@@ -47,7 +47,8 @@ namespace GeneXus.Programs {
          // still has a defined value.
          if ( ( ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_30_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_30_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) ) )
          {
-            GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "vNRCDDELETED_30");
+            GXCCtl = "vNRCDDELETED_30_" + sGXsfl_95_idx;
+            GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, GXCCtl);
             AnyError = 1;
             GX_FocusControl = edtavnRcdDeleted_30_Internalname;
             wbErr = true;

@@ -168,10 +168,9 @@ namespace GeneXus.Programs
 				ChangePostValue("ZT_Z338CanMult_"+sGXsfl_95_idx, StringUtil.LTrim( StringUtil.NToC( Z338CanMult, 11, 4, ",", "")));
 				ChangePostValue("ZT_Z339CanDiv_"+sGXsfl_95_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z339CanDiv), 4, 0, ",", "")));
 				ChangePostValue("ZT_Z340CanCPar_"+sGXsfl_95_idx, StringUtil.RTrim( Z340CanCPar));
-				// The snapshot amounts use a width of 15 while the live amounts use 17; both keep
-				// 5 decimals.
-				ChangePostValue("ZT_Z341CanImpLine_"+sGXsfl_95_idx, StringUtil.LTrim( StringUtil.NToC( Z341CanImpLine, 15, 5, ",", "")));
-				ChangePostValue("ZT_Z342CanImpParc_"+sGXsfl_95_idx, StringUtil.LTrim( StringUtil.NToC( Z342CanImpParc, 15, 5, ",", "")));
+				// The snapshot amounts use the width of the live amounts, 17 with 5 decimals.
+				ChangePostValue("ZT_Z341CanImpLine_"+sGXsfl_95_idx, StringUtil.LTrim( StringUtil.NToC( Z341CanImpLine, 17, 5, ",", "")));
+				ChangePostValue("ZT_Z342CanImpParc_"+sGXsfl_95_idx, StringUtil.LTrim( StringUtil.NToC( Z342CanImpParc, 17, 5, ",", "")));
 				ChangePostValue("ZT_Z343CanObserva_"+sGXsfl_95_idx, StringUtil.RTrim( Z343CanObserva));
 				ChangePostValue("ZT_Z93BasId_"+sGXsfl_95_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z93BasId), 4, 0, ",", "")));
 				ChangePostValue("ZT_Z344ConIdCant_"+sGXsfl_95_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z344ConIdCant), 4, 0, ",", "")));

@@ -319,11 +319,10 @@ namespace GeneXus.Programs {
          GXCCtl = "Z340CanCPar_" + sGXsfl_95_idx;
          GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z340CanCPar));
          GXCCtl = "Z341CanImpLine_" + sGXsfl_95_idx;
-         // The old amount values are written with width 15 and 5 decimals, while the visible
-         // column uses 17.
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z341CanImpLine, 15, 5, ",", "")));
+         // The old amount values are written with width 17 and 5 decimals, as the visible column.
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z341CanImpLine, 17, 5, ",", "")));
          GXCCtl = "Z342CanImpParc_" + sGXsfl_95_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z342CanImpParc, 15, 5, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z342CanImpParc, 17, 5, ",", "")));
          GXCCtl = "Z343CanObserva_" + sGXsfl_95_idx;
          GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z343CanObserva));
          GXCCtl = "Z93BasId_" + sGXsfl_95_idx;
