@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tconcep4.Tests
 {
-    // Job 8: the answers to the page's Ajax requests.
+    // The answers to the page's Ajax requests.
     public class AjaxTests
     {
         public AjaxTests() => PageFixture.Reset();

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tconcep4.Tests
 {
-    // Job 6: First, Previous, Next, Last, Get and Select load the right concept with its lines.
+    // First, Previous, Next, Last, Get and Select load the right concept with its lines.
     public class NavigationTests
     {
         public NavigationTests() => PageFixture.Reset();

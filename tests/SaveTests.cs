@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tconcep4.Tests
 {
-    // Jobs 3, 4, 5 and 9: Confirm, Check and Delete, with their checks, and the form's integrity.
+    // Confirm, Check and Delete, with their checks, and the form's integrity.
     public class SaveTests
     {
         public SaveTests() => PageFixture.Reset();
