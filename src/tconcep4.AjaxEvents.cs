@@ -1,12 +1,7 @@
 using System;
-using System.Web.UI.WebControls;
 using System.Web.SessionState;
-using System.Xml.Serialization;
-using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Programs;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -1,15 +1,7 @@
 using System;
-using System.Drawing.Printing;
-using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Encryption;
-using System.Xml.Serialization;
-using System.Web.Security;
 using System.Web.SessionState;
-using System.Web.UI;
-using System.Data.SqlClient;
 namespace GeneXus.Programs {
    public partial class tconcep4 : GXDataArea, IRequiresSessionState
    {

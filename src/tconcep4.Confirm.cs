@@ -1,11 +1,6 @@
 using GeneXus.Http;
 using GeneXus.Utils;
 using System;
-using System.Drawing.Printing;
-using System.Security;
-using System.Web.SessionState;
-using System.Web.UI.WebControls;
-using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
 	public partial class tconcep4 : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -1,4 +1,3 @@
-using System;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Utils;
@@ -168,7 +167,7 @@ namespace GeneXus.Programs {
          DrawRate( lblTextblock11_Internalname, "% Rango 9", edtConPorR9_Internalname, A246ConPorR9, "ZZ9.999", edtConPorR9_Enabled) ;
          DrawRate( lblTextblock12_Internalname, "% Rango 10", edtConPorR10_Internalname, A247ConPorR10, "ZZ9.999", edtConPorR10_Enabled) ;
          DrawRate( lblTextblock13_Internalname, "% Gravado", edtConPorGrav_Internalname, A248ConPorGrav, "ZZ9.9999", edtConPorGrav_Enabled) ;
-         DrawRate( lblTextblock14_Internalname, "Última línea cantidad", edtConUltCanL_Internalname, (decimal)(A327ConUltCanL), "ZZ9", edtConUltCanL_Enabled) ;
+         DrawRate( lblTextblock14_Internalname, "Última línea cantidad", edtConUltCanL_Internalname, A327ConUltCanL, "ZZ9", edtConUltCanL_Enabled) ;
          context.WriteHtmlText( "</td></tr><tr><td>") ;
          GxWebStd.gx_label_ctrl( context, lblTextblock15_Internalname, "Pide subconcepto", 1) ;
          context.WriteHtmlText( "</td><td>") ;

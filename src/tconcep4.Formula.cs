@@ -1,8 +1,5 @@
-using System;
 using GeneXus.Utils;
 using GeneXus.Http;
-using System.Web.SessionState;
-using System.Web;
 
 namespace GeneXus.Programs
 {
@@ -17,19 +14,19 @@ namespace GeneXus.Programs
 				// Substring(..., 1, 45) is 1-based and keeps at most the first 45 characters of
 				// the looked-up description, so longer names are cut rather than rejected. The
 				// ACL, ACM and IMP branches apply the same limit.
-				A335CanDesc = StringUtil.Substring( GetCanDesc0( ( short)(A332CanNro)), 1, 45);
+				A335CanDesc = StringUtil.Substring( GetCanDesc0( A332CanNro), 1, 45);
 			}
 			else
 			{
 				if ( StringUtil.StrCmp(A331CanUsar, "ACL") == 0 )
 				{
-					A335CanDesc = StringUtil.Substring( GetCanDesc1( ( short)(A332CanNro)), 1, 45);
+					A335CanDesc = StringUtil.Substring( GetCanDesc1( A332CanNro), 1, 45);
 				}
 				else
 				{
 					if ( StringUtil.StrCmp(A331CanUsar, "ACM") == 0 )
 					{
-						A335CanDesc = StringUtil.Substring( GetCanDesc2( ( short)(A332CanNro)), 1, 45);
+						A335CanDesc = StringUtil.Substring( GetCanDesc2( A332CanNro), 1, 45);
 					}
 					else
 					{
@@ -43,7 +40,7 @@ namespace GeneXus.Programs
 						{
 							if ( StringUtil.StrCmp(A331CanUsar, "IMP") == 0 )
 							{
-								A335CanDesc = StringUtil.Substring( GetCanDesc3( ( short)(A332CanNro)), 1, 45);
+								A335CanDesc = StringUtil.Substring( GetCanDesc3( A332CanNro), 1, 45);
 							}
 							else
 							{
@@ -308,7 +305,7 @@ namespace GeneXus.Programs
 				init_web_controls( ) ;
 				dynload_actions( ) ;
 				SendRow0T30( ) ;
-				nGXsfl_95_idx = (int)(nGXsfl_95_idx+1);
+				nGXsfl_95_idx = nGXsfl_95_idx+1;
 				// The suffix is the index zero-padded to four digits, e.g. 7 becomes "0007".
 				// Control names such as CANOPE_0007 depend on it, which is why the props are
 				// refreshed after each increment.

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Http;
-using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class tconcep4 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class tconcep4 : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

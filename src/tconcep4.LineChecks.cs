@@ -1,7 +1,5 @@
 using System;
-using System.Data.SqlTypes;
 using GeneXus.Utils;
-using GeneXus.Programs;
 using GeneXus.Http;
 namespace GeneXus.Programs
 {

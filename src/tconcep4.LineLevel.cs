@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs
 {
@@ -507,7 +506,7 @@ namespace GeneXus.Programs
 		{
 			// The counter is raised before the suffix is built. A grid starting at 0 therefore
 			// names its first row "0001".
-			nGXsfl_95_idx = (int)(nGXsfl_95_idx+1);
+			nGXsfl_95_idx = nGXsfl_95_idx+1;
 			// The row index is left-padded to four digits, so row 7 becomes "0007" and its line
 			// control is named "CANLIN_0007". Indexes above 9999 give more than four digits.
 			sGXsfl_95_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_95_idx), 4, 0), 4, "0");

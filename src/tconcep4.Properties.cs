@@ -76,8 +76,7 @@ namespace GeneXus.Programs {
 		standaloneStartup( ) ;
 		// Returns 1 for an Ajax call and 0 otherwise; the caller uses it to choose partial or full
 		// rendering.
-		gxajaxcallmode = (short)((isAjaxCallMode( ) ? 1 : 0));
-		return gxajaxcallmode ;
+		return (short)(isAjaxCallMode( ) ? 1 : 0) ;
 	}
 
 	public override void RenderHtmlContent( )
@@ -309,7 +308,7 @@ namespace GeneXus.Programs {
 		while ( idxLst <= Form.Jscriptsrc.Count )
 		{
 			context.AddJavascriptSource(StringUtil.RTrim( ((String)Form.Jscriptsrc.Item(idxLst))), "?20261151018690", true, true);
-			idxLst = (int)(idxLst+1);
+			idxLst = idxLst+1;
 		}
 		if ( ! outputEnabled )
 		{
@@ -415,7 +414,7 @@ namespace GeneXus.Programs {
 		Form.Headerrawhtml = "";
 		Form.Background = "";
 		Form.Textcolor = 0;
-		Form.Backcolor = (int)(0xFFFFFF);
+		Form.Backcolor = 0xFFFFFF;
 		Form.Caption = "Cálculo de cantidad";
 		edtConIdCantT_Jsonclick = "";
 		edtConIdCant_Jsonclick = "";
@@ -474,50 +473,50 @@ namespace GeneXus.Programs {
 		subGrid1_Header = "";
 		cmbConPideSub_Jsonclick = "";
 		cmbConPideSub.Enabled = 1;
-		cmbConPideSub.BackColor = (int)(0xFFFFFF);
+		cmbConPideSub.BackColor = 0xFFFFFF;
 		edtConUltCanL_Jsonclick = "";
-		edtConUltCanL_Backcolor = (int)(0xFFFFFF);
+		edtConUltCanL_Backcolor = 0xFFFFFF;
 		edtConUltCanL_Enabled = 1;
 		edtConPorGrav_Jsonclick = "";
-		edtConPorGrav_Backcolor = (int)(0xFFFFFF);
+		edtConPorGrav_Backcolor = 0xFFFFFF;
 		edtConPorGrav_Enabled = 1;
 		edtConPorR10_Jsonclick = "";
-		edtConPorR10_Backcolor = (int)(0xFFFFFF);
+		edtConPorR10_Backcolor = 0xFFFFFF;
 		edtConPorR10_Enabled = 1;
 		edtConPorR9_Jsonclick = "";
-		edtConPorR9_Backcolor = (int)(0xFFFFFF);
+		edtConPorR9_Backcolor = 0xFFFFFF;
 		edtConPorR9_Enabled = 1;
 		edtConPorR8_Jsonclick = "";
-		edtConPorR8_Backcolor = (int)(0xFFFFFF);
+		edtConPorR8_Backcolor = 0xFFFFFF;
 		edtConPorR8_Enabled = 1;
 		edtConPorR7_Jsonclick = "";
-		edtConPorR7_Backcolor = (int)(0xFFFFFF);
+		edtConPorR7_Backcolor = 0xFFFFFF;
 		edtConPorR7_Enabled = 1;
 		edtConPorR6_Jsonclick = "";
-		edtConPorR6_Backcolor = (int)(0xFFFFFF);
+		edtConPorR6_Backcolor = 0xFFFFFF;
 		edtConPorR6_Enabled = 1;
 		edtConPorR5_Jsonclick = "";
-		edtConPorR5_Backcolor = (int)(0xFFFFFF);
+		edtConPorR5_Backcolor = 0xFFFFFF;
 		edtConPorR5_Enabled = 1;
 		edtConPorR4_Jsonclick = "";
-		edtConPorR4_Backcolor = (int)(0xFFFFFF);
+		edtConPorR4_Backcolor = 0xFFFFFF;
 		edtConPorR4_Enabled = 1;
 		edtConPorR3_Jsonclick = "";
-		edtConPorR3_Backcolor = (int)(0xFFFFFF);
+		edtConPorR3_Backcolor = 0xFFFFFF;
 		edtConPorR3_Enabled = 1;
 		edtConPorR2_Jsonclick = "";
-		edtConPorR2_Backcolor = (int)(0xFFFFFF);
+		edtConPorR2_Backcolor = 0xFFFFFF;
 		edtConPorR2_Enabled = 1;
 		edtConPorR1_Jsonclick = "";
-		edtConPorR1_Backcolor = (int)(0xFFFFFF);
+		edtConPorR1_Backcolor = 0xFFFFFF;
 		edtConPorR1_Enabled = 1;
 		edtConDesc_Jsonclick = "";
-		edtConDesc_Backcolor = (int)(0xFFFFFF);
+		edtConDesc_Backcolor = 0xFFFFFF;
 		edtConDesc_Enabled = 1;
 		bttBtn_get_Enabled = 1;
 		bttBtn_get_Visible = 1;
 		edtConId_Jsonclick = "";
-		edtConId_Backcolor = (int)(0xFFFFFF);
+		edtConId_Backcolor = 0xFFFFFF;
 		edtConId_Enabled = 0;
 		bttBtn_select_Visible = 1;
 		bttBtn_last_Visible = 1;

@@ -1,10 +1,6 @@
 using System;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Programs;
-using System.Xml.Serialization;
-using System.Web.SessionState;
-using System.Web;
 
 namespace GeneXus.Programs {
 	public partial class tconcep4 : GXDataArea , System.Web.SessionState.IRequiresSessionState
@@ -277,7 +273,7 @@ namespace GeneXus.Programs {
          // nRC_GXsfl_95 is the posted row count; with zero rows the loop body never runs.
          while ( nGXsfl_95_idx < nRC_GXsfl_95 )
          {
-            nGXsfl_95_idx = (int)(nGXsfl_95_idx+1);
+            nGXsfl_95_idx = nGXsfl_95_idx+1;
             sGXsfl_95_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_95_idx), 4, 0), 4, "0");
             SubsflControlProps_9530( ) ;
             ChangePostValue( "Z328CanLin_"+sGXsfl_95_idx, cgiGet( "ZT_"+"Z328CanLin_"+sGXsfl_95_idx)) ;

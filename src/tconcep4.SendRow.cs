@@ -1,6 +1,4 @@
 using System;
-using GeneXus.Programs;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
@@ -50,7 +48,7 @@ namespace GeneXus.Programs {
                subGrid1_Linesclass = subGrid1_Class+"Odd";
             }
             // Header style fixes the background to 0xFFFFFF whatever the row index.
-            subGrid1_Backcolor = (int)(0xFFFFFF) ;
+            subGrid1_Backcolor = 0xFFFFFF ;
          }
          else if ( subGrid1_Backcolorstyle == 3 )
          {
@@ -59,9 +57,9 @@ namespace GeneXus.Programs {
             // Report style alternates by row index. An even sGXsfl_95_idx-based index such as 0, 2
             // or 4 gets colour 0x0 and the "Even" class, and odd indexes get 0xFFFFFF and "Odd".
             // Renumbering rows therefore flips the stripe of every row that follows.
-            if ( ((int)((nGXsfl_95_idx) % (2))) == 0 )
+            if ( nGXsfl_95_idx % 2 == 0 )
             {
-               subGrid1_Backcolor = (int)(0x0) ;
+               subGrid1_Backcolor = 0x0 ;
                if ( StringUtil.StrCmp(subGrid1_Class, "") != 0 )
                {
                   subGrid1_Linesclass = subGrid1_Class+"Even";
@@ -69,7 +67,7 @@ namespace GeneXus.Programs {
             }
             else
             {
-               subGrid1_Backcolor = (int)(0xFFFFFF) ;
+               subGrid1_Backcolor = 0xFFFFFF ;
                if ( StringUtil.StrCmp(subGrid1_Class, "") != 0 )
                {
                   subGrid1_Linesclass = subGrid1_Class+"Odd";
@@ -132,7 +130,7 @@ namespace GeneXus.Programs {
          // CurrentValue is set after the column is added, and the item list is pushed to the
          // client as JavaScript. On a refresh, the final flag of AssignProp is false.
          cmbCanOpe.CurrentValue = StringUtil.RTrim( A329CanOpe);
-         AssignProp("", false, cmbCanOpe_Internalname, "Values", (String)(cmbCanOpe.ToJavascriptSource()), !bGXsfl_95_Refreshing);
+         AssignProp("", false, cmbCanOpe_Internalname, "Values", cmbCanOpe.ToJavascriptSource(), !bGXsfl_95_Refreshing);
          TempTags = " data-gxoch1=\""+"gx.fn.setControlValue(\'nIsMod_30_"+sGXsfl_95_idx+"\',1);\""+"  onfocus=\"gx.evt.onfocus(this, 99,\'\',false,\'"+sGXsfl_95_idx+"\',95)\"";
          ROClassString = "Attribute";
          Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtCanAPar_Internalname,StringUtil.RTrim( A330CanAPar),"",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+" onblur=\";gx.evt.onblur(this,99);\"","'',false,''","","","","",edtCanAPar_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)-1,(int)edtCanAPar_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)95,(short)1,(short)-1,(short)-1,(bool)true,"","left",(bool)true,""});
@@ -189,7 +187,7 @@ namespace GeneXus.Programs {
          /* ComboBox */
          Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbCanUsar,(String)cmbCanUsar_Internalname,StringUtil.RTrim( A331CanUsar),(short)1,(String)cmbCanUsar_Jsonclick,(short)0,"'',false,''","char","",(short)-1,(int)cmbCanUsar.Enabled,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute","","",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+" onblur=\";gx.evt.onblur(this,100);\"","",(bool)true,(short)1});
          cmbCanUsar.CurrentValue = StringUtil.RTrim( A331CanUsar);
-         AssignProp("", false, cmbCanUsar_Internalname, "Values", (String)(cmbCanUsar.ToJavascriptSource()), !bGXsfl_95_Refreshing);
+         AssignProp("", false, cmbCanUsar_Internalname, "Values", cmbCanUsar.ToJavascriptSource(), !bGXsfl_95_Refreshing);
          TempTags = " data-gxoch1=\""+"gx.fn.setControlValue(\'nIsMod_30_"+sGXsfl_95_idx+"\',1);\""+"  onfocus=\"gx.evt.onfocus(this, 101,\'\',false,\'"+sGXsfl_95_idx+"\',95)\"";
          ROClassString = "Attribute";
          // The number column allows 2 digits under the "Z9" mask. For example, 5 shows as "5" and
@@ -233,7 +231,7 @@ namespace GeneXus.Programs {
          /* ComboBox */
          Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbCanCargo,(String)cmbCanCargo_Internalname,StringUtil.RTrim( A336CanCargo),(short)1,(String)cmbCanCargo_Jsonclick,(short)0,"'',false,''","char","",(short)-1,(int)cmbCanCargo.Enabled,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute","","",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+" onblur=\";gx.evt.onblur(this,106);\"","",(bool)true,(short)1});
          cmbCanCargo.CurrentValue = StringUtil.RTrim( A336CanCargo);
-         AssignProp("", false, cmbCanCargo_Internalname, "Values", (String)(cmbCanCargo.ToJavascriptSource()), !bGXsfl_95_Refreshing);
+         AssignProp("", false, cmbCanCargo_Internalname, "Values", cmbCanCargo.ToJavascriptSource(), !bGXsfl_95_Refreshing);
          TempTags = " data-gxoch1=\""+"gx.fn.setControlValue(\'nIsMod_30_"+sGXsfl_95_idx+"\',1);\""+"  onfocus=\"gx.evt.onfocus(this, 107,\'\',false,\'"+sGXsfl_95_idx+"\',95)\"";
          // Cost-centre handling uses the same four options as the charge column, including the
          // blank first item that keeps empty values valid.
@@ -255,7 +253,7 @@ namespace GeneXus.Programs {
          /* ComboBox */
          Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbCanCCosto,(String)cmbCanCCosto_Internalname,StringUtil.RTrim( A337CanCCosto),(short)1,(String)cmbCanCCosto_Jsonclick,(short)0,"'',false,''","char","",(short)-1,(int)cmbCanCCosto.Enabled,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute","","",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+" onblur=\";gx.evt.onblur(this,107);\"","",(bool)true,(short)1});
          cmbCanCCosto.CurrentValue = StringUtil.RTrim( A337CanCCosto);
-         AssignProp("", false, cmbCanCCosto_Internalname, "Values", (String)(cmbCanCCosto.ToJavascriptSource()), !bGXsfl_95_Refreshing);
+         AssignProp("", false, cmbCanCCosto_Internalname, "Values", cmbCanCCosto.ToJavascriptSource(), !bGXsfl_95_Refreshing);
          TempTags = " data-gxoch1=\""+"gx.fn.setControlValue(\'nIsMod_30_"+sGXsfl_95_idx+"\',1);\""+"  onfocus=\"gx.evt.onfocus(this, 108,\'\',false,\'"+sGXsfl_95_idx+"\',95)\"";
          ROClassString = "Attribute";
          // The multiplier has a total width of 11 with 4 decimals, masked "ZZZZZ9.9999". For

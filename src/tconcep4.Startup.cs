@@ -1,10 +1,7 @@
 using System;
 using GeneXus.Utils;
-using System.Web;
 using System.Web.SessionState;
-using GeneXus.WebControls;
 using GeneXus.Encryption;
-using System.Xml.Serialization;
 using GeneXus.Http;
 namespace GeneXus.Programs
 {
@@ -491,7 +488,7 @@ namespace GeneXus.Programs
 
 		public GxContentInfo GetContentInfo( )
 		{
-			return (GxContentInfo)(null) ;
+			return null ;
 		}
 
 		protected void  disable_std_buttons( )

@@ -3,8 +3,6 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using System;
-using System.Web.SessionState;
-using System.Xml.Serialization;
 
 namespace GeneXus.Programs {
    public partial class tconcep4 : GXDataArea, System.Web.SessionState.IRequiresSessionState
@@ -85,7 +83,6 @@ namespace GeneXus.Programs {
       private short Z345ConIdCantT ;
       private short nIsDirty_30 ;
       private short subGrid1_Backstyle ;
-      private short gxajaxcallmode ;
       private short i1338ConDFPL ;
       /// <summary>
       /// ZZ fields exist only for header columns: ConId, ConUltCanL, ConPideSub, ConDFPL, ConDesc,
