@@ -149,15 +149,15 @@ namespace GeneXus.Programs
 			{
 				// Looked-up descriptions are cut to 45 characters; the Substring start index is
 				// 1-based, so this keeps characters 1 through 45.
-				A335CanDesc = StringUtil.Substring( GetCanDesc0(A332CanNro), 1, 45);
+				A335CanDesc = StringUtil.Substring( GetAcuDescH(A332CanNro), 1, 45);
 			}
 			else if ( StringUtil.StrCmp(A331CanUsar, "ACL") == 0 )
 			{
-				A335CanDesc = StringUtil.Substring( GetCanDesc1(A332CanNro), 1, 45);
+				A335CanDesc = StringUtil.Substring( GetAcuDescL(A332CanNro), 1, 45);
 			}
 			else if ( StringUtil.StrCmp(A331CanUsar, "ACM") == 0 )
 			{
-				A335CanDesc = StringUtil.Substring( GetCanDesc2(A332CanNro), 1, 45);
+				A335CanDesc = StringUtil.Substring( GetAcuDescM(A332CanNro), 1, 45);
 			}
 			else if ( StringUtil.StrCmp(A331CanUsar, "BAS") == 0 || StringUtil.StrCmp(A331CanUsar, "IB") == 0 )
 			{
@@ -165,7 +165,7 @@ namespace GeneXus.Programs
 			}
 			else if ( StringUtil.StrCmp(A331CanUsar, "IMP") == 0 )
 			{
-				A335CanDesc = StringUtil.Substring( GetCanDesc3(A332CanNro), 1, 45);
+				A335CanDesc = StringUtil.Substring( GetImpParValor(A332CanNro), 1, 45);
 			}
 			else if ( StringUtil.StrCmp(A331CanUsar, "XBA") == 0 || StringUtil.StrCmp(A331CanUsar, "XIB") == 0 )
 			{
@@ -359,7 +359,7 @@ namespace GeneXus.Programs
 			setEventMetadata("NULL",",oparms:[]}");
 		}
 
-		protected string GetCanDesc3( short E332CanNro )
+		protected string GetImpParValor( short E332CanNro )
 		{
 			// "*****" is returned unchanged when no parameter row matches, so a missing setting
 			// shows up as asterisks in the description instead of an empty field.
@@ -384,9 +384,9 @@ namespace GeneXus.Programs
 			return X300ParValorCa ;
 		}
 
-		protected string GetCanDesc2( short E332CanNro )
+		protected string GetAcuDescM( short E332CanNro )
 		{
-			// Same fallback as GetCanDesc3: "*****" stays when no accumulator of type "M" with
+			// Same fallback as GetImpParValor: "*****" stays when no accumulator of type "M" with
 			// this id is found.
 			X3AcuDesc = "*****";
 			nX3AcuDesc = false;

@@ -9,7 +9,7 @@ namespace GeneXus.Programs
 		/// Looks up the description of the "L" entry whose number equals E332CanNro, returning
 		/// "*****" when cursor 62 yields no such row.
 		/// </summary>
-		protected string GetCanDesc1( short E332CanNro )
+		protected string GetAcuDescL( short E332CanNro )
 		{
 			X3AcuDesc = "*****";
 			nX3AcuDesc = false;
@@ -37,9 +37,9 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Same lookup as GetCanDesc1, but for "H" entries, on cursor 63.
+		/// Same lookup as GetAcuDescL, but for "H" entries, on cursor 63.
 		/// </summary>
-		protected string GetCanDesc0( short E332CanNro )
+		protected string GetAcuDescH( short E332CanNro )
 		{
 			X3AcuDesc = "*****";
 			nX3AcuDesc = false;

@@ -14,19 +14,19 @@ namespace GeneXus.Programs
 				// Substring(..., 1, 45) is 1-based and keeps at most the first 45 characters of
 				// the looked-up description, so longer names are cut rather than rejected. The
 				// ACL, ACM and IMP branches apply the same limit.
-				A335CanDesc = StringUtil.Substring( GetCanDesc0( A332CanNro), 1, 45);
+				A335CanDesc = StringUtil.Substring( GetAcuDescH( A332CanNro), 1, 45);
 			}
 			else
 			{
 				if ( StringUtil.StrCmp(A331CanUsar, "ACL") == 0 )
 				{
-					A335CanDesc = StringUtil.Substring( GetCanDesc1( A332CanNro), 1, 45);
+					A335CanDesc = StringUtil.Substring( GetAcuDescL( A332CanNro), 1, 45);
 				}
 				else
 				{
 					if ( StringUtil.StrCmp(A331CanUsar, "ACM") == 0 )
 					{
-						A335CanDesc = StringUtil.Substring( GetCanDesc2( A332CanNro), 1, 45);
+						A335CanDesc = StringUtil.Substring( GetAcuDescM( A332CanNro), 1, 45);
 					}
 					else
 					{
@@ -40,7 +40,7 @@ namespace GeneXus.Programs
 						{
 							if ( StringUtil.StrCmp(A331CanUsar, "IMP") == 0 )
 							{
-								A335CanDesc = StringUtil.Substring( GetCanDesc3( A332CanNro), 1, 45);
+								A335CanDesc = StringUtil.Substring( GetImpParValor( A332CanNro), 1, 45);
 							}
 							else
 							{

@@ -36,19 +36,19 @@ namespace GeneXus.Programs
 				// Descriptions computed from the quantity number are cut to their first 45
 				// characters. Substring here starts at position 1, so a longer result keeps
 				// characters 1 to 45.
-				A335CanDesc = StringUtil.Substring( GetCanDesc0( A332CanNro), 1, 45);
+				A335CanDesc = StringUtil.Substring( GetAcuDescH( A332CanNro), 1, 45);
 			}
 			else
 			{
 				if ( StringUtil.StrCmp(A331CanUsar, "ACL") == 0 )
 				{
-					A335CanDesc = StringUtil.Substring( GetCanDesc1( A332CanNro), 1, 45);
+					A335CanDesc = StringUtil.Substring( GetAcuDescL( A332CanNro), 1, 45);
 				}
 				else
 				{
 					if ( StringUtil.StrCmp(A331CanUsar, "ACM") == 0 )
 					{
-						A335CanDesc = StringUtil.Substring( GetCanDesc2( A332CanNro), 1, 45);
+						A335CanDesc = StringUtil.Substring( GetAcuDescM( A332CanNro), 1, 45);
 					}
 					else
 					{
@@ -63,7 +63,7 @@ namespace GeneXus.Programs
 						{
 							if ( StringUtil.StrCmp(A331CanUsar, "IMP") == 0 )
 							{
-								A335CanDesc = StringUtil.Substring( GetCanDesc3( A332CanNro), 1, 45);
+								A335CanDesc = StringUtil.Substring( GetImpParValor( A332CanNro), 1, 45);
 							}
 							else
 							{
@@ -345,21 +345,21 @@ namespace GeneXus.Programs
 			{
 				nIsDirty_30 = 1;
 				// Truncated to 45 characters, as in the load path.
-				A335CanDesc = StringUtil.Substring( GetCanDesc0( A332CanNro), 1, 45);
+				A335CanDesc = StringUtil.Substring( GetAcuDescH( A332CanNro), 1, 45);
 			}
 			else
 			{
 				if ( StringUtil.StrCmp(A331CanUsar, "ACL") == 0 )
 				{
 					nIsDirty_30 = 1;
-					A335CanDesc = StringUtil.Substring( GetCanDesc1( A332CanNro), 1, 45);
+					A335CanDesc = StringUtil.Substring( GetAcuDescL( A332CanNro), 1, 45);
 				}
 				else
 				{
 					if ( StringUtil.StrCmp(A331CanUsar, "ACM") == 0 )
 					{
 						nIsDirty_30 = 1;
-						A335CanDesc = StringUtil.Substring( GetCanDesc2( A332CanNro), 1, 45);
+						A335CanDesc = StringUtil.Substring( GetAcuDescM( A332CanNro), 1, 45);
 					}
 					else
 					{
@@ -373,7 +373,7 @@ namespace GeneXus.Programs
 							if ( StringUtil.StrCmp(A331CanUsar, "IMP") == 0 )
 							{
 								nIsDirty_30 = 1;
-								A335CanDesc = StringUtil.Substring( GetCanDesc3( A332CanNro), 1, 45);
+								A335CanDesc = StringUtil.Substring( GetImpParValor( A332CanNro), 1, 45);
 							}
 							else
 							{

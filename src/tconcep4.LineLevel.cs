@@ -46,19 +46,19 @@ namespace GeneXus.Programs
 					// The description is cut to at most 45 characters, counting from position 1.
 					// The ACH, ACL, ACM and IMP branches all get their text from a helper keyed by
 					// CanNro.
-					A335CanDesc = StringUtil.Substring( GetCanDesc0( A332CanNro), 1, 45);
+					A335CanDesc = StringUtil.Substring( GetAcuDescH( A332CanNro), 1, 45);
 				}
 				else
 				{
 					if ( StringUtil.StrCmp(A331CanUsar, "ACL") == 0 )
 					{
-						A335CanDesc = StringUtil.Substring( GetCanDesc1( A332CanNro), 1, 45);
+						A335CanDesc = StringUtil.Substring( GetAcuDescL( A332CanNro), 1, 45);
 					}
 					else
 					{
 						if ( StringUtil.StrCmp(A331CanUsar, "ACM") == 0 )
 						{
-							A335CanDesc = StringUtil.Substring( GetCanDesc2( A332CanNro), 1, 45);
+							A335CanDesc = StringUtil.Substring( GetAcuDescM( A332CanNro), 1, 45);
 						}
 						else
 						{
@@ -71,7 +71,7 @@ namespace GeneXus.Programs
 							{
 								if ( StringUtil.StrCmp(A331CanUsar, "IMP") == 0 )
 								{
-									A335CanDesc = StringUtil.Substring( GetCanDesc3( A332CanNro), 1, 45);
+									A335CanDesc = StringUtil.Substring( GetImpParValor( A332CanNro), 1, 45);
 								}
 								else
 								{
