@@ -60,8 +60,8 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "A1418ConImpUnit", StringUtil.RTrim( A1418ConImpUnit));
 			AssignAttri("", false, "A1338ConDFPL", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1338ConDFPL), 1, 0, ".", "")));
 			AssignAttri("", false, "Gx_mode", StringUtil.RTrim( Gx_mode));
-			// The Z fields carry the values as loaded, so a later save can compare them with what
-			// the user edited. Widths and decimals must match the pictures declared for
+			// The Z fields carry the values as loaded, so a later save can compare them with the row
+			// as then stored. Widths and decimals must match the pictures declared for
 			// VALID_CONID in InitializeDynEvents.
 			GxWebStd.gx_hidden_field( context, "Z28ConId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z28ConId), 4, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z29ConDesc", StringUtil.RTrim( Z29ConDesc));
@@ -136,9 +136,8 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				GX_FocusControl = edtBasId_Internalname;
 			}
-			// The description is read from the cursor buffer even when the lookup found no row, so
-			// after the "No existe" message it holds whatever that buffer last contained; AnyError
-			// is what marks the value as unusable.
+			// The description is read from the cursor buffer even when the lookup found no row;
+			// after the "No existe" message AnyError is what marks the value as unusable.
 			A94BasDesc = T000T65_A94BasDesc[0];
 			n94BasDesc = T000T65_n94BasDesc[0];
 			pr_default.close(57);

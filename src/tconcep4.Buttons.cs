@@ -63,8 +63,8 @@ namespace GeneXus.Programs {
             A1338ConDFPL = T000T10_A1338ConDFPL[0];
             n1338ConDFPL = T000T10_n1338ConDFPL[0];
             Z28ConId = A28ConId;
-            // Mode is switched to DSP just while the loaded values are applied, then put back, so
-            // standaloneModal and Load0T26 take the display path whatever the caller's mode was.
+            // Mode is switched to DSP just while standaloneModal runs on the loaded values, then
+            // put back, so its insert defaults are not applied over them whatever the mode was.
             sMode26 = Gx_mode;
             Gx_mode = "DSP";
             AssignAttri("", false, "Gx_mode", Gx_mode);
@@ -348,8 +348,8 @@ namespace GeneXus.Programs {
                }
             }
          }
-         // All cursors are closed and data stores are rolled back, so a check never leaves a
-         // transaction or lock open, even on error paths.
+         // The header and line cursors are closed and the data stores rolled back, so a check
+         // never leaves a transaction or lock open, even on error paths.
          pr_default.close(6);
          pr_default.close(5);
          pr_default.close(1);

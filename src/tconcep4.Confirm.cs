@@ -38,8 +38,8 @@ namespace GeneXus.Programs
 								CheckExtendedTable0T30( ) ;
 								if ( AnyError == 0 )
 								{
-									// The ZM calls with positive ids take snapshots for the
-									// insert; they run only when the extended-table check passed.
+									// The ZM calls for the lookups run only when the
+									// extended-table check passed.
 									ZM0T30( 6) ;
 									ZM0T30( 7) ;
 									ZM0T30( 8) ;
@@ -206,7 +206,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Keeps the Z snapshot of the header used for concurrency checks. Ids 4 and 0 copy from
-		/// the locked-read cursor buffer when a record exists, or from the current values on
+		/// the T000T10 buffer outside insert mode, or from the current values on
 		/// insert. Id -4 copies the current values, including the key, right after a load.
 		/// </summary>
 		protected void ZM0T26( short GX_JID )

@@ -227,7 +227,7 @@ namespace GeneXus.Programs
 																																					}
 																																					else
 																																					{
-																																						// Any source code not matched above, including an
+																																						// Any usage code not matched above, including an
 																																						// empty one, leaves the description empty instead of
 																																						// keeping the previous value.
 																																						A335CanDesc = "";
@@ -368,7 +368,7 @@ namespace GeneXus.Programs
 			GXCCtl = "CANUSAR_" + sGXsfl_95_idx;
 			cmbCanUsar.Name = GXCCtl;
 			cmbCanUsar.WebTags = "";
-			// The keys here must match the branches in GX3ASACANDESC0T30 that derive the
+			// Every key here has a branch in GX3ASACANDESC0T30 that derives the
 			// description. Some labels differ from their keys: XIM shows as IMPSUB, XBA as BASSUB,
 			// XIB as IBSUB and SMN as BPC.
 			cmbCanUsar.addItem("IMP", "IMP", 0);
@@ -455,7 +455,7 @@ namespace GeneXus.Programs
 
 		protected bool IsIns( )
 		{
-			// The comparison is exact, so the mode must be stored as exactly "INS". The same holds
+			// Trailing blanks aside, the comparison is exact, so the mode must be "INS". The same holds
 			// for DLT, UPD and DSP below, and any other mode string makes all four return false.
 			return (StringUtil.StrCmp(Gx_mode, "INS")==0 ? 1 : 0)!=0 ;
 		}

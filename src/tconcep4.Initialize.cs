@@ -128,9 +128,9 @@ namespace GeneXus.Programs {
          T000T11_n1338ConDFPL = new bool[] {false} ;
          T000T12_A28ConId = new short[1] ;
          T000T12_n28ConId = new bool[] {false} ;
-         // T000T10 reads the same 32 columns in the same order as T000T11 and T000T9. A column
-         // added to one of these three must be added to all three, and to their registration lists
-         // below, at the same position.
+         // T000T10 fills the same 32 buffers (17 columns and 15 null flags) in the same order as
+         // T000T11 and T000T9. A column added to one of these three must be added to all three,
+         // and to their registration lists below, at the same position.
          T000T10_A28ConId = new short[1] ;
          T000T10_n28ConId = new bool[] {false} ;
          T000T10_A29ConDesc = new string[] {""} ;
@@ -355,8 +355,8 @@ namespace GeneXus.Programs {
          T000T3_n93BasId = new bool[] {false} ;
          T000T3_A344ConIdCant = new short[1] ;
          T000T3_n344ConIdCant = new bool[] {false} ;
-         // T000T2 and T000T3 read the same 32 grid-line columns in the same order. Keep them
-         // aligned with each other when columns change.
+         // T000T2 and T000T3 fill the same 32 grid-line buffers (17 columns and 15 null flags) in
+         // the same order. Keep them aligned with each other when columns change.
          T000T2_A28ConId = new short[1] ;
          T000T2_n28ConId = new bool[] {false} ;
          T000T2_A328CanLin = new short[1] ;

@@ -303,7 +303,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Captures the originals (Z values) used for optimistic concurrency. JID 5 or 0 takes them
-      /// from the locked read (T000T3) when the row already exists, or from the current values on
+      /// from the key read (T000T3) outside insert mode, or from the current values on
       /// insert; JID -5 copies the complete freshly loaded row, key and descriptions included.
       /// </summary>
       protected void ZM0T30( short GX_JID )

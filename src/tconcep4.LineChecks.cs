@@ -296,11 +296,11 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void CheckExtendedTable0T30( )
 		{
-			// The line starts clean. It is marked dirty only when the period lookup misses or the
-			// description is recomputed.
+			// The line starts clean. It is marked dirty when the period lookup misses, and again
+			// when the description is recomputed below.
 			nIsDirty_30 = 0;
-			// Gx_BScreen is set to 1 before standaloneModal0T30 runs, so that method sees this
-			// validation pass. The value is also pushed to the client.
+			// Gx_BScreen is set to 1 to mark this validation pass, for standaloneModal to see; the
+			// value is also pushed to the client.
 			Gx_BScreen = 1;
 			AssignAttri("", false, "Gx_BScreen", StringUtil.Str( Gx_BScreen, 1, 0));
 			standaloneModal0T30( ) ;
@@ -340,7 +340,7 @@ namespace GeneXus.Programs
 			pr_default.close(3);
 			// This is the same code-to-description mapping as OnLoadActions0T30. Here every
 			// branch, including the fallback, also sets nIsDirty_30, so any line reaching this
-			// point ends up dirty. A change to one mapping must be made in both places.
+			// point ends up dirty. A change to one mapping must be made in every copy of it.
 			if ( StringUtil.StrCmp(A331CanUsar, "ACH") == 0 )
 			{
 				nIsDirty_30 = 1;
@@ -645,8 +645,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Closes exactly the three cursors opened by CheckExtendedTable0T30, for the period, base
-		/// item and quantity concept lookups. This releases them when validation is left early.
+		/// Closes the three cursors used by CheckExtendedTable0T30, for the period, base item and
+		/// quantity concept lookups, which that method already closes; callers call it to be sure.
 		/// </summary>
 		protected void CloseExtendedTableCursors0T30( )
 		{

@@ -39,8 +39,8 @@ namespace GeneXus.Programs
 				A94BasDesc = T000T65_A94BasDesc[0] ;
 				n94BasDesc = T000T65_n94BasDesc[0] ;
 				pr_default.close(57);
-				// The codes are compared exactly with StrCmp. A code in a different case or with
-				// extra padding falls through to the empty description.
+				// The codes are compared with StrCmp. A code in a different case or with other
+				// characters falls through to the empty description.
 				if ( StringUtil.StrCmp(A331CanUsar, "ACH") == 0 )
 				{
 					// The description is cut to at most 45 characters, counting from position 1.
@@ -297,7 +297,7 @@ namespace GeneXus.Programs
 				}
 				/* Using cursor T000T66 */
 				pr_default.execute(58, new Object[] {n344ConIdCant, A344ConIdCant});
-				// The cantidad concept text is loaded from the ConIdCant key after the description
+				// The quantity concept's type is loaded from the ConIdCant key after the description
 				// is settled. The first buffer slot is used as it stands.
 				A345ConIdCantT = T000T66_A345ConIdCantT[0] ;
 				n345ConIdCantT = T000T66_n345ConIdCantT[0] ;

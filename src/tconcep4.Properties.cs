@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
 		/* Send hidden variables. */
 		send_integrity_footer_hashes( );
 		// The Z fields carry the values as last read, so the next post can compare them with the
-		// edited values and detect changes made elsewhere meanwhile.
+		// row as then stored and detect changes made elsewhere meanwhile.
 		GxWebStd.gx_hidden_field( context, "Z28ConId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z28ConId), 4, 0, ",", "")));
 		GxWebStd.gx_hidden_field( context, "Z29ConDesc", StringUtil.RTrim( Z29ConDesc));
 		// Range percentages are sent with 7 digits and 3 decimals and a comma as the decimal mark,
@@ -127,7 +127,8 @@ namespace GeneXus.Programs {
 	}
 
 	/// <summary>
-	/// Resets every non-key attribute of the concept to its empty value and clears its null flag,
+	/// Resets every non-key attribute of the concept to its default (empty, zero, or "S" for the
+	/// unit amount option) and clears its null flag,
 	/// so a new record starts with defined values rather than nulls.
 	/// </summary>
 	protected void InitializeNonKey0T26( )
@@ -173,16 +174,14 @@ namespace GeneXus.Programs {
 		A296ConPideSub = 0;
 		n296ConPideSub = false;
 		AssignAttri("", false, "A296ConPideSub", StringUtil.Str( (decimal)(A296ConPideSub), 1, 0));
-		// The unit amount option defaults to "S", while its Z value is cleared, so on insert it
-		// always counts as changed and is written.
+		// The unit amount option defaults to "S".
 		A1418ConImpUnit = "S";
 		n1418ConImpUnit = false;
 		AssignAttri("", false, "A1418ConImpUnit", A1418ConImpUnit);
 		A1338ConDFPL = 0;
 		n1338ConDFPL = false;
 		AssignAttri("", false, "A1338ConDFPL", StringUtil.Str( (decimal)(A1338ConDFPL), 1, 0));
-		// Clearing the Z values makes every field differ from its old value, so each one is
-		// treated as modified.
+		// The old (Z) values are cleared as well.
 		Z29ConDesc = "";
 		Z238ConPorR1 = 0;
 		Z239ConPorR2 = 0;
@@ -207,8 +206,8 @@ namespace GeneXus.Programs {
 	}
 
 	/// <summary>
-	/// On insert, the unit amount option and the DFPL flag take their initial values from the i
-	/// fields, overriding the defaults set in InitializeNonKey0T26.
+	/// Gives the unit amount option and the DFPL flag their initial values from the i fields,
+	/// over the defaults set in InitializeNonKey0T26. Nothing on this page calls it.
 	/// </summary>
 	protected void StandaloneModalInsert( )
 	{
@@ -221,8 +220,8 @@ namespace GeneXus.Programs {
 	}
 
 	/// <summary>
-	/// Resets one calculation grid line. The description fields hold no Z values; they are read
-	/// from other tables rather than stored with the line.
+	/// Resets one calculation grid line. The looked-up and computed fields (CanAcuPeri, CanDesc,
+	/// BasDesc, ConIdCantT) hold no Z values; they are not stored with the line.
 	/// </summary>
 	protected void InitializeNonKey0T30( )
 	{
@@ -298,7 +297,7 @@ namespace GeneXus.Programs {
 	protected void define_styles( )
 	{
 		AddThemeStyleSheetFile("", context.GetTheme( )+".css", "?"+GetCacheInvalidationToken( ));
-		// Output is switched on for SPA requests so the theme and scripts register, then restored
+		// Output is switched on for SPA requests so the scripts are written, then restored
 		// only if it was off before, leaving the caller's state as it was.
 		bool outputEnabled = isOutputEnabled( );
 		if ( context.isSpaRequest( ) )
@@ -405,8 +404,6 @@ namespace GeneXus.Programs {
 
 	public override void initialize_properties( )
 	{
-		// The SPA check comes after setting the theme, so the theme is applied even when script
-		// output is off.
 		context.SetDefaultTheme("FennovanCarmine");
 		if ( context.isSpaRequest( ) )
 			disableJsOutput();
@@ -447,7 +444,7 @@ namespace GeneXus.Programs {
 		bttBtn_enter_Visible = 1;
 		subGrid1_Allowcollapsing = 0;
 		subGrid1_Allowselection = 0;
-		// The concept id, line description, accumulated period and total quantity id are
+		// The concept id, line description, accumulated period and the quantity concept's type are
 		// display-only; the key is chosen through the navigation and get buttons instead.
 		edtConIdCantT_Enabled = 0;
 		edtConIdCant_Enabled = 1;
@@ -523,9 +520,9 @@ namespace GeneXus.Programs {
 		bttBtn_next_Visible = 1;
 		bttBtn_previous_Visible = 1;
 		bttBtn_first_Visible = 1;
-		// Output is re-enabled at the end so that later rendering in the same SPA request still
-		// writes scripts.
 		context.GX_msglist.DisplayMode = 1;
+		// Script output is re-enabled at the end so that later rendering in the same SPA request
+		// still writes scripts.
 		if ( context.isSpaRequest( ) )
 			enableJsOutput();
 		/* End function initialize_properties */

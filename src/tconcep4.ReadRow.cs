@@ -38,9 +38,9 @@ namespace GeneXus.Programs {
          edtCanObserva_Enabled = (int)(context.localUtil.CToN( cgiGet( "CANOBSERVA_"+sGXsfl_95_idx+"Enabled"), ",", "."));
          edtConIdCant_Enabled = (int)(context.localUtil.CToN( cgiGet( "CONIDCANT_"+sGXsfl_95_idx+"Enabled"), ",", "."));
          edtConIdCantT_Enabled = (int)(context.localUtil.CToN( cgiGet( "CONIDCANTT_"+sGXsfl_95_idx+"Enabled"), ",", "."));
-         // Each numeric cell is range-checked before the cast to short; an out-of-range value
-         // reports GXM_badnum against that row's control, sets AnyError, and stores 0 so the row
-         // still has a defined value.
+         // Each numeric cell but ConIdCantT is range-checked before it is stored; an out-of-range
+         // value reports GXM_badnum against that row's control, sets AnyError, and stores 0 so the
+         // row still has a defined value.
          if ( ( ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_30_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_30_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) ) )
          {
             GXCCtl = "vNRCDDELETED_30_" + sGXsfl_95_idx;
@@ -139,8 +139,8 @@ namespace GeneXus.Programs {
             A338CanMult = context.localUtil.CToN( cgiGet( edtCanMult_Internalname), ",", ".");
             n338CanMult = false;
          }
-         // CanDiv is the only integer field that accepts negatives, down to -999, before being
-         // cast to short.
+         // CanDiv is the only range-checked integer field that accepts negatives, down to -999,
+         // before being cast to short.
          if ( ( ( context.localUtil.CToN( cgiGet( edtCanDiv_Internalname), ",", ".") < Convert.ToDecimal( -999 )) ) || ( ( context.localUtil.CToN( cgiGet( edtCanDiv_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) ) )
          {
             GXCCtl = "CANDIV_" + sGXsfl_95_idx;
@@ -373,7 +373,7 @@ namespace GeneXus.Programs {
          // The form key is derived from the session cookie using the server key, so the encrypted
          // action URL is only valid within this session.
          GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( ));
-         // The action parameters are ConId padded to at most 4 digits and Retorno as 1 digit,
+         // The action parameters are ConId in at most 4 digits and Retorno as 1 digit, trimmed and
          // joined by a comma, e.g. "tconcep4.aspx12,1" before encoding.
          GXEncryptionTmp = "tconcep4.aspx"+UrlEncode(StringUtil.LTrimStr((decimal)(A28ConId),4,0)) + "," + UrlEncode(StringUtil.LTrimStr((decimal)(AV13Retorno),1,0));
          // A 6-character checksum is appended before encryption so a tampered query string can be

@@ -54,9 +54,8 @@ namespace GeneXus.Programs {
          {
             /* Report style subfile background logic. */
             subGrid1_Backstyle = 1;
-            // Report style alternates by row index. An even sGXsfl_95_idx-based index such as 0, 2
-            // or 4 gets colour 0x0 and the "Even" class, and odd indexes get 0xFFFFFF and "Odd".
-            // Renumbering rows therefore flips the stripe of every row that follows.
+            // Report style alternates by row index: an even nGXsfl_95_idx gets colour 0x0 and the
+            // "Even" class, an odd one 0xFFFFFF and "Odd".
             if ( nGXsfl_95_idx % 2 == 0 )
             {
                subGrid1_Backcolor = 0x0 ;
@@ -288,12 +287,11 @@ namespace GeneXus.Programs {
          // Grid1Row. Anything emitted before this call, or after the closing call, is not tied to
          // this row.
          context.httpAjaxContext.ajax_sending_grid_row(Grid1Row);
-         // The hashes are sent right after the row opens and before the old-value fields, so they
-         // sit in the same row context as the values they cover.
+         // The line level's integrity hashes go right after the row opens; this page has none.
          send_integrity_lvl_hashes0T30( ) ;
          // The Z-prefixed fields carry the values as they were when the row was loaded. They are
-         // suffixed with the row index so every row posts its own set. The server can compare them
-         // with the edited A-values to tell what changed.
+         // suffixed with the row index so every row posts its own set. The server compares them
+         // with the row as now stored to tell whether it was changed meanwhile.
          GXCCtl = "Z328CanLin_" + sGXsfl_95_idx;
          GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z328CanLin), 3, 0, ",", "")));
          GXCCtl = "Z329CanOpe_" + sGXsfl_95_idx;

@@ -66,8 +66,8 @@ namespace GeneXus.Programs
 				Gx_mode = cgiGet( "Mode");
 				nRC_GXsfl_95 = (int)(context.localUtil.CToN( cgiGet( "nRC_GXsfl_95"), ",", "."));
 				Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( "vGXBSCREEN"), ",", "."));
-				// These replace the values read from the Z fields above, and they are the values
-				// the hash check below covers.
+				// The first two replace the values read from the Z fields above, and they are the
+				// values the hash check below covers.
 				A1418ConImpUnit = cgiGet( "CONIMPUNIT");
 				A1338ConDFPL = (short)(context.localUtil.CToN( cgiGet( "CONDFPL"), ",", "."));
 				A94BasDesc = cgiGet( "BASDESC");
@@ -275,8 +275,8 @@ namespace GeneXus.Programs
 					n248ConPorGrav = false;
 					AssignAttri("", false, "A248ConPorGrav", StringUtil.LTrimStr( A248ConPorGrav, 8, 4));
 				}
-				// The count limit accepts only whole values from 0 to 999 and, unlike the rates,
-				// has no null flag to clear.
+				// The count limit accepts values from 0 to 999, cut to a whole number by the cast
+				// to short, and unlike the rates has no null flag to clear.
 				if ( ( ( context.localUtil.CToN( cgiGet( edtConUltCanL_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtConUltCanL_Internalname), ",", ".") > Convert.ToDecimal( 999 )) ) )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CONULTCANL");
@@ -313,7 +313,7 @@ namespace GeneXus.Programs
 				forbiddenHiddens.Add("ConDFPL", context.localUtil.Format( (decimal)(A1338ConDFPL), "9"));
 				hsh = cgiGet( "hsh");
 				// On a mismatch the response becomes 403 and the method returns before
-				// standaloneNotModal, so no posted value reaches the transaction.
+				// standaloneNotModal with AnyError set, so the pressed button writes nothing.
 				if ( ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
 				{
 					// The log line carries the values that were hashed, as JSON.
@@ -476,8 +476,7 @@ namespace GeneXus.Programs
 					standaloneModal( ) ;
 				}
 			}
-			// The message text is cleared even when no transaction ended, so it never carries into
-			// the next request.
+			// The message text is cleared on every call, whether or not a transaction ended.
 			endTrnMsgTxt = "";
 		}
 

@@ -8,8 +8,7 @@ namespace GeneXus.Programs {
    public partial class tconcep4 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
-      /// Returns at once when GxWebError is nonzero. When it is zero the method also ends without
-      /// doing anything, so neither path performs any setup.
+      /// Sets up the page's environment once no web error was raised; this page has nothing to set up.
       /// </summary>
       protected void INITENV( )
       {
@@ -583,8 +582,8 @@ namespace GeneXus.Programs {
       private short[] T000T9_A1338ConDFPL ;
       private bool[] T000T9_n1338ConDFPL ;
       /// <summary>
-      /// From T000T18 to T000T45 every buffer holds key columns of other records only, and none of
-      /// the concept's own fields. ConId appears only from T000T45 onward.
+      /// From T000T18 to T000T44 every buffer holds key columns of other records only, and none of
+      /// the concept's own fields. From T000T45 onward the buffers also return ConId.
       /// </summary>
       private string[] T000T18_A1300TLicId ;
       private string[] T000T19_A1300TLicId ;
@@ -611,7 +610,7 @@ namespace GeneXus.Programs {
       private short[] T000T36_A385HMId ;
       private short[] T000T37_A385HMId ;
       /// <summary>
-      /// FunId, MovId and AsiId are held as int, unlike the short keys used elsewhere in this form.
+      /// FunId, HCorLiq, MovId and AsiId are held as int, unlike the short keys used elsewhere in this form.
       /// T000T38 also returns a DateTime.
       /// </summary>
       private int[] T000T38_A81FunId ;

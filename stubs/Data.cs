@@ -1,6 +1,6 @@
 // Stands in for the generated program's data-access runtime: a small implementation on Npgsql
 // that runs the statements of a program's helper class (its cursors, by slot number) against
-// PostgreSQL, inside one transaction per request.
+// PostgreSQL, inside the request's transaction, begun again after each commit or rollback.
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;

@@ -94,7 +94,7 @@ namespace GeneXus.Http
 
       public string GetTheme( ) { return theme; }
 
-      // Sends what was written, then ends the request.
+      // Sends what was written so far and empties the buffer.
       public void Flush( )
       {
          HttpContext.Response.Write( output.ToString( ) );
