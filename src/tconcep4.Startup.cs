@@ -518,8 +518,6 @@ namespace GeneXus.Programs
 			AssignProp("", false, bttBtn_select_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_select_Visible), 5, 0), true);
 			bttBtn_get_Visible = 0;
 			AssignProp("", false, bttBtn_get_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_get_Visible), 5, 0), true);
-			bttBtn_delete_Visible = 0;
-			AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
 			// Enter is hidden only in display mode. Other modes reached here keep it, while the
 			// navigation, select, get and delete buttons are always hidden.
 			if ( IsDsp( )  )
@@ -527,7 +525,6 @@ namespace GeneXus.Programs
 				bttBtn_enter_Visible = 0;
 				AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
 			}
-			// After the buttons, the attributes themselves are disabled as well.
 			DisableAttributes0T26( ) ;
 		}
 
