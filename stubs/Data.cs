@@ -93,24 +93,11 @@ namespace GeneXus.Data.NTier
          return new NpgsqlCommand( sql, cn, transaction) ;
       }
 
-      public void Commit( )
-      {
-         if ( transaction != null )
-         {
-            NpgsqlTransaction tr = transaction ;
-            transaction = null;
-            try
-            {
-               tr.Commit();
-            }
-            finally
-            {
-               tr.Dispose();
-            }
-         }
-      }
+      public void Commit( ) { EndTransaction( true ); }
 
-      public void Rollback( )
+      public void Rollback( ) { EndTransaction( false ); }
+
+      private void EndTransaction( bool commit )
       {
          if ( transaction != null )
          {
@@ -118,7 +105,7 @@ namespace GeneXus.Data.NTier
             transaction = null;
             try
             {
-               tr.Rollback();
+               if ( commit ) tr.Commit(); else tr.Rollback();
             }
             finally
             {
